@@ -24,7 +24,8 @@ namespace ActorManager
 
         public void Draw()
         {
-            if (Visible) {}
+            if (Visible)
+                Function.Call(Hash.DRAW_BOX, initialPos.X, initialPos.Y, initialPos.Z, finishPos.X, finishPos.Y, finishPos.Z, (int)Color.R, (int)Color.G, (int)Color.B, (int)Color.A);
         }
     }
 }

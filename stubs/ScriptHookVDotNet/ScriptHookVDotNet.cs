@@ -30,7 +30,7 @@ namespace GTA
 
 namespace GTA.Native
 {
-    public enum Hash { HAS_STREAMED_TEXTURE_DICT_LOADED, REQUEST_STREAMED_TEXTURE_DICT, DRAW_SPRITE }
+    public enum Hash { HAS_STREAMED_TEXTURE_DICT_LOADED, REQUEST_STREAMED_TEXTURE_DICT, DRAW_SPRITE, DRAW_BOX }
 
     public static class Function
     {
