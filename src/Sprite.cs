@@ -60,9 +60,9 @@ public class Sprite
         float height = (float)Size.Height / UI.HEIGHT;
         // DRAW_SPRITE takes the centre as screen fractions, so half the size is added to the
         // top-left pixel. With UI.WIDTH 1280, X 100 and width 200: 0.078 + 0.078 = 0.156.
-        float num1 = (Position.X / (float)UI.WIDTH) + (width * 0.5f);
-        float num2 = (Position.Y / (float)UI.HEIGHT) + (height * 0.5f);
+        float centreX = (Position.X / (float)UI.WIDTH) + (width * 0.5f);
+        float centreY = (Position.Y / (float)UI.HEIGHT) + (height * 0.5f);
 
-        Function.Call(Hash.DRAW_SPRITE, _textureDict, _textureName, num1, num2, width, height, Heading, (int)Color.R, (int)Color.G, (int)Color.B, (int)Color.A);
+        Function.Call(Hash.DRAW_SPRITE, _textureDict, _textureName, centreX, centreY, width, height, Heading, (int)Color.R, (int)Color.G, (int)Color.B, (int)Color.A);
     }
 }
