@@ -39,7 +39,7 @@ public class Sprite
         Size = size;
         Heading = 0f;
         // Opaque white keeps the texture's own colours.
-        Color = Color.FromArgb(255, 255, 255, 255);
+        Color = Color.White;
         Visible = true;
     }
 
